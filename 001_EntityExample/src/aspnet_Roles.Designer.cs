@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -50,7 +50,7 @@ namespace EntityExample
             set
             {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -72,7 +72,7 @@ namespace EntityExample
                 if (_RoleId != value)
                 {
                     this.ReportPropertyChanging("RoleId");
-                    this._RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RoleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RoleId");
                 }
             }
@@ -93,7 +93,7 @@ namespace EntityExample
             set
             {
                 this.ReportPropertyChanging("RoleName");
-                this._RoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RoleName");
             }
         }
@@ -113,7 +113,7 @@ namespace EntityExample
             set
             {
                 this.ReportPropertyChanging("LoweredRoleName");
-                this._LoweredRoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LoweredRoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredRoleName");
             }
         }
@@ -133,7 +133,7 @@ namespace EntityExample
             set
             {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }

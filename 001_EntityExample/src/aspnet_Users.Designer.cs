@@ -5,10 +5,10 @@ namespace EntityExample
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DatabaseModel", Name="aspnet_Users")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DatabaseModel", Name="aspnet_Users")]
 [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 [global::System.Serializable()]
-public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
+public class aspnet_Users : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
     #region Factory Method
     
@@ -39,7 +39,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Guid ApplicationId
     {
@@ -50,7 +50,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("ApplicationId");
-            _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("ApplicationId");
         }
     }
@@ -59,7 +59,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Guid UserId
     {
@@ -72,7 +72,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
             if (_UserId != value)
             {
                 this.ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
@@ -82,7 +82,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String UserName
     {
@@ -93,7 +93,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("UserName");
-            _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("UserName");
         }
     }
@@ -102,7 +102,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String LoweredUserName
     {
@@ -113,7 +113,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("LoweredUserName");
-            _LoweredUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _LoweredUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("LoweredUserName");
         }
     }
@@ -122,7 +122,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String MobileAlias
     {
@@ -133,7 +133,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("MobileAlias");
-            _MobileAlias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _MobileAlias = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("MobileAlias");
         }
     }
@@ -142,7 +142,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Boolean IsAnonymous
     {
@@ -153,7 +153,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("IsAnonymous");
-            _IsAnonymous = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _IsAnonymous = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("IsAnonymous");
         }
     }
@@ -162,7 +162,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.DateTime LastActivityDate
     {
@@ -173,7 +173,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("LastActivityDate");
-            _LastActivityDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _LastActivityDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("LastActivityDate");
         }
     }
@@ -186,7 +186,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "FK__aspnet_Us__Appli__73F26809", "aspnet_Applications")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "FK__aspnet_Us__Appli__73F26809", "aspnet_Applications")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -194,11 +194,11 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications").Value;
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications").Value;
         }
         set
         {
-            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications").Value = value;
+            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications").Value = value;
         }
     }
     /// <summary>
@@ -206,17 +206,17 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.ComponentModel.BrowsableAttribute(false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("DatabaseModel.FK__aspnet_Us__Appli__73F26809", "aspnet_Applications", value);
             }
         }
     }
@@ -224,7 +224,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -232,11 +232,11 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership").Value;
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership").Value;
         }
         set
         {
-            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership").Value = value;
+            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership").Value = value;
         }
     }
     /// <summary>
@@ -244,17 +244,17 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.ComponentModel.BrowsableAttribute(false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Membership> aspnet_MembershipReference
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Membership> aspnet_MembershipReference
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Membership>("DatabaseModel.FK__aspnet_Me__UserI__08ED84EF", "aspnet_Membership", value);
             }
         }
     }
@@ -262,7 +262,7 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -270,11 +270,11 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile").Value;
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile").Value;
         }
         set
         {
-            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile").Value = value;
+            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile").Value = value;
         }
     }
     /// <summary>
@@ -282,17 +282,17 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.ComponentModel.BrowsableAttribute(false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Profile> aspnet_ProfileReference
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Profile> aspnet_ProfileReference
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Profile>("DatabaseModel.FK__aspnet_Pr__UserI__1EDCC60E", "aspnet_Profile", value);
             }
         }
     }
@@ -300,21 +300,21 @@ public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "aspnet_UsersInRoles", "aspnet_Roles")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DatabaseModel", "aspnet_UsersInRoles", "aspnet_Roles")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("DatabaseModel.aspnet_UsersInRoles", "aspnet_Roles");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("DatabaseModel.aspnet_UsersInRoles", "aspnet_Roles");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("DatabaseModel.aspnet_UsersInRoles", "aspnet_Roles", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("DatabaseModel.aspnet_UsersInRoles", "aspnet_Roles", value);
             }
         }
     }

@@ -1,7 +1,7 @@
 namespace EntityDAL
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Entity container for role records; every constructor names the same container so the Roles
