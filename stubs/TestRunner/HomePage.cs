@@ -23,16 +23,16 @@ namespace TestRunner
 
         private void Serve()
         {
-            while (_listener.IsListening)
+            while (true)
             {
                 HttpListenerContext context;
                 try
                 {
                     context = _listener.GetContext();
                 }
-                catch (Exception) when (!_listener.IsListening)
+                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException)
                 {
-                    return;
+                    return; // the listener was closed
                 }
                 var html = new StringBuilder("<!DOCTYPE html><html><head><title>Roles</title></head><body><form method=\"post\">\n");
                 foreach (var role in new Roles().GetRoles())
