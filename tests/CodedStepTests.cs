@@ -1,5 +1,4 @@
 using System.Linq;
-using ArtOfTest.WebAii.Core;
 using EntityDAL;
 using TestRunner;
 using TestStudioProject;
@@ -29,11 +28,7 @@ namespace Tests
         {
             using (new HomePage())
             {
-                var manager = new Manager();
-                manager.Start();
-                manager.LaunchNewBrowser();
-                manager.ActiveBrowser.NavigateTo(HomePage.Url);
-                var page = new Pages(manager).HomePage;
+                var page = new Pages(Program.StartBrowser()).HomePage;
                 Assert.False(page.IsInRole1CheckBox.Checked);
 
                 new CheckBoxTest().CheckBoxTest_CodedStep();

@@ -20,16 +20,22 @@ namespace TestRunner
             }
             using (new HomePage())
             {
-                var manager = new Manager();
-                manager.Start();
-                manager.LaunchNewBrowser();
-                manager.ActiveBrowser.NavigateTo(HomePage.Url);
-                var pages = new Pages(manager);
+                var pages = new Pages(StartBrowser());
                 Console.WriteLine("IsInRole1 checked: {0}", pages.HomePage.IsInRole1CheckBox.Checked);
                 var passed = RunCodedSteps(new EntityTest()) & RunCodedSteps(new CheckBoxTest());
                 Console.WriteLine("IsInRole1 checked: {0}", pages.HomePage.IsInRole1CheckBox.Checked);
                 return passed ? 0 : 1;
             }
+        }
+
+        /// <summary>Starts the Manager and a browser on the home page of the page under test.</summary>
+        public static Manager StartBrowser()
+        {
+            var manager = new Manager();
+            manager.Start();
+            manager.LaunchNewBrowser();
+            manager.ActiveBrowser.NavigateTo(HomePage.Url);
+            return manager;
         }
 
         private static bool RunCodedSteps(BaseWebAiiTest test)
